@@ -9,7 +9,7 @@ namespace Office.Core.Tests;
 public class MobiOfficeDeploymentTests
 {
     [Fact]
-    public void OnlyMicrosoftStoreReportsItsIdentity()
+    public void OnlyMicrosoftStoreReportsTheStoreIdentity()
     {
         Assert.Equal(MicrosoftStoreMobiOffice, ChooseMsConnectAppInfo(DeploymentType.Microsoft_Store));
         Assert.Equal(SideloadingMobiOffice, ChooseMsConnectAppInfo((DeploymentType)2));
